@@ -1,0 +1,6 @@
+using Volo.Abp.Modularity;
+
+namespace Zalvotia.Ics.PersonnelMonitoring
+{
+    public class PersonnelMonitoringApplicationContractsModule : AbpModule { }
+}
